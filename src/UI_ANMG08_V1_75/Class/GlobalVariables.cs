@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using PelneMex;
 
-namespace Class
+namespace OBNOREN.Class
 {
     class GlobalVariables
     {

@@ -140,8 +140,8 @@ namespace OBNOREN
             {
                 switch (m_packetKind)
                 {
-                    case Kinds.MonGetInterval:
-                    case Kinds.MonSetInterval:
+                    case Kinds.MonReadMonInterval:
+                    case Kinds.MonSetMonInterval:
                         Define.MonInterval = Convert.ToUInt16(m_sData, 16);
                         if (Define.FrmSetMonInterval != null)
                             Define.FrmSetMonInterval.Invoke(Define.GV.delDisplayMonInterval, Define.MonInterval);

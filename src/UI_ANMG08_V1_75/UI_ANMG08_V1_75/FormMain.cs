@@ -1311,6 +1311,9 @@ namespace OBNOREN
         {
             tmrPacketProc.Enabled = false;
 
+            // Mono는 SerialPort.DataReceived를 발생시키지 않는다
+            if (Type.GetType("Mono.Runtime") != null) this.serialPort_DataReceived(serialPort, null);
+
             //========================
             // 패킷 처리.
             //========================
@@ -1738,7 +1741,9 @@ namespace OBNOREN
 
             try
             {
-                this.dgvSensitivity[col, cnt].Value = (Convert.ToDecimal(val) * 0.025M);
+                // Mono raises CellValueChanged for an equal value too (.NET does not): that would never end
+                if (!(Convert.ToDecimal(val) * 0.025M).Equals(this.dgvSensitivity[col, cnt].Value))
+                    this.dgvSensitivity[col, cnt].Value = (Convert.ToDecimal(val) * 0.025M);
             }
             catch (Exception)
             {
@@ -2713,7 +2718,7 @@ namespace OBNOREN
             }
         }
 
-        private void GetMonInterval()
+        public void GetMonInterval()
         {
             try
             {
@@ -2730,7 +2735,7 @@ namespace OBNOREN
             }
         }
 
-        private void SetMonInterval(ushort interval)
+        public void SetMonInterval(ushort interval)
         {
             try
             {

@@ -1,7 +1,7 @@
 using System;
 using PelneMex;
 
-namespace Class.Data
+namespace OBNOREN.Class.Data
 {
     class JigRelay
     {
