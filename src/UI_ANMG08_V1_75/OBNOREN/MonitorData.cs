@@ -34,9 +34,11 @@ namespace OBNOREN
             // touch log
             Define.TouchLog.Path = Application.StartupPath + "\\monitoring\\";
             Define.TouchLog.PrefixFileName = "touch_output";
+            Define.TouchLog.HeaderText = "";  // a new login builds the header again
             // total percent log
             Define.TotalPercentLog.Path = Application.StartupPath + "\\monitoring\\";
             Define.TotalPercentLog.PrefixFileName = "total_percent";
+            Define.TotalPercentLog.HeaderText = "";
 
             for (int i = 0; i < 9; i++)
             {

@@ -2653,6 +2653,8 @@ namespace OBNOREN
 
         private void dgvRegister_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // Mono raises CellEnter before it selects the cell, and DisplayBits reads the selection
+            if (Type.GetType("Mono.Runtime") != null) { dgvRegister.ClearSelection(); dgvRegister[e.ColumnIndex, e.RowIndex].Selected = true; }
             this.DisplayBits();
         }
 
