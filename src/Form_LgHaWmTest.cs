@@ -186,6 +186,8 @@ namespace OBNOREN
                 dgvMonitoring.Rows[i].Cells[0].Style.BackColor = Color.White;
                 dgvMonitoring[1, i].Value = "0.000 %";
             }
+            // Mono does not repaint a cell whose style alone changes
+            if (Type.GetType("Mono.Runtime") != null) dgvMonitoring.Invalidate();
         }
 
         private void CheckIfLastChannel()
@@ -332,6 +334,7 @@ namespace OBNOREN
                         }
 
                         dgvMonitoring.Rows[i].Cells[0].Style.BackColor = Color.Yellow;
+                        if (Type.GetType("Mono.Runtime") != null) dgvMonitoring.Invalidate();
 
                         Define.MonData.Clear();
                         

@@ -43,6 +43,7 @@ namespace UI_ANMG08_V1_75.Tests
                 Assert.Equal(s.Jig.Port, s.Get<ToolStripStatusLabel>("slblPort").Text);
                 Assert.True(Ui.WaitFor(() => Define.I2cAddr == 0x24 && Define.MonInterval == 100));
                 Assert.Equal("24", Cell(s.Get<DataGridView>("dgvJigI2cAddr"), 0, 0));
+                Assert.Equal("24", s.Get<DataGridView>("dgvJigI2cAddr").EditingControl.Text);
 
                 s.Click("tsmiDisconnect");
 
@@ -223,6 +224,7 @@ namespace UI_ANMG08_V1_75.Tests
                 reg.CurrentCell = reg[1, 0];
                 Ui.Pump(100);
                 Assert.Equal("CH_EN", s.Get<Label>("lblRegName").Text);
+                Assert.Equal("01", s.Get<DataGridView>("dgvSingleRegister").EditingControl.Text);
                 Assert.Equal("CH1", s.Get<CheckBox>("chkBit0").Text);
                 Assert.Equal("CH8", s.Get<CheckBox>("chkBit7").Text);
                 Assert.True(s.Get<CheckBox>("chkBit7").Checked);
@@ -271,12 +273,14 @@ namespace UI_ANMG08_V1_75.Tests
                 nud.Value = 2.0M;
                 Assert.Equal("50", Define.RegControl.GetRegisterValue("3A"));
                 Assert.Equal("28", Define.RegControl.GetRegisterValue("39"));
+                Assert.Equal("THRESHOLD_CH2", s.Get<Label>("lblRegName").Text);
 
                 cbb.SelectedIndex = 0;
                 nud.Value = 0.5M;
                 Assert.All(new[] { "39", "3A", "3B", "3C", "3D", "3E", "3F", "40" },
                     a => Assert.Equal("14", Define.RegControl.GetRegisterValue(a)));
                 Assert.Equal("0.500", Cell(s.Get<DataGridView>("dgvSensitivity"), 1, 7));
+                Assert.Equal("FF", Define.RegControl.GetRegisterValue("01"));
             }
         }
 

@@ -1357,6 +1357,8 @@ namespace OBNOREN
         private void DiplayJigI2CAddr()
         {
             this.dgvJigI2cAddr[0, 0].Value = Define.I2cAddr.ToString("X2");
+            // Mono keeps an EditOnEnter grid in edit mode, where a value set in code is not shown
+            if (Type.GetType("Mono.Runtime") != null) this.dgvJigI2cAddr.RefreshEdit();
         }
 
         private void PacketProcess()
@@ -1424,6 +1426,7 @@ namespace OBNOREN
                     case PacketBase.Kinds.RegSingleRead:
                         DisplayRegister();
                         this.dgvSingleRegister[1, 0].Value = Define.RegControl.SingleVal;
+                        if (Type.GetType("Mono.Runtime") != null) this.dgvSingleRegister.RefreshEdit();
                         EndProgress(Result.SUCC); 
                         SetStatusLabel("Reading single register done.", false);
                         SetBitsChecked();
@@ -2424,6 +2427,7 @@ namespace OBNOREN
                 addr = o.ToString();
                 this.dgvSingleRegister[0, 0].Value = addr;
                 this.dgvSingleRegister[1, 0].Value = this.dgvRegister[col + 1, row].Value;
+                if (Type.GetType("Mono.Runtime") != null) this.dgvSingleRegister.RefreshEdit();
             }
             lblRegName.Text = Define.RegControl.GetRegisterName(addr);
         }
@@ -2593,6 +2597,9 @@ namespace OBNOREN
 
                 if (dgv[col, row].Value.ToString() == addr)
                 {
+                    // Mono keeps the other selected cells even with MultiSelect = false; entering the cell
+                    // also points the bit boxes, which write to the current cell, at this register
+                    if (Type.GetType("Mono.Runtime") != null) dgv.CurrentCell = dgv[col, row];
                     dgv[col, row].Selected = true;
                     return;
                 }
