@@ -35,6 +35,8 @@ namespace OBNOREN
         public FormLgHaWmTest()
         {
             InitializeComponent();
+            // Mono draws the text of a right-aligned NumericUpDown under its up/down buttons
+            if (Type.GetType("Mono.Runtime") != null) nudChMonPeriod.TextAlign = HorizontalAlignment.Left;
         }
 
         private void FormLgHaWmTest_Load(object sender, EventArgs e)

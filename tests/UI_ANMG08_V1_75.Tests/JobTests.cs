@@ -27,6 +27,7 @@ namespace UI_ANMG08_V1_75.Tests
                 Assert.True(s.Get<ToolStripMenuItem>("tsmiMfm").Available);
                 Assert.False(s.Get<ToolStripMenuItem>("tsmiTest").Available);
                 Assert.False(s.Get<ToolStripMenuItem>("tsmiSysLog").Available);
+                Assert.Equal("00", s.Get<DataGridView>("dgvJigI2cAddr").EditingControl.Text);
 
                 s.Logout();
 

@@ -92,6 +92,8 @@ namespace OBNOREN
         public FormMain()
         {
             InitializeComponent();
+            // Mono draws the text of a right-aligned NumericUpDown under its up/down buttons
+            if (Type.GetType("Mono.Runtime") != null) nudSensitivity.TextAlign = HorizontalAlignment.Left;
 
             Define.FrmMain    = this;
             Define.MonData    = new MonitorData();
@@ -1619,6 +1621,7 @@ namespace OBNOREN
             this.dgvJigI2cAddr.RowCount = 1;
             this.dgvJigI2cAddr[0, 0].Selected = false;
             this.dgvJigI2cAddr[0, 0].Value = "00";
+            if (Type.GetType("Mono.Runtime") != null) this.dgvJigI2cAddr.RefreshEdit();
         }
 
         private void InitDgvOneRegister()
@@ -1627,6 +1630,7 @@ namespace OBNOREN
             this.dgvSingleRegister[0, 0].Selected = false;
             this.dgvSingleRegister[0, 0].Value = "00";
             this.dgvSingleRegister[1, 0].Value = "00";
+            if (Type.GetType("Mono.Runtime") != null) this.dgvSingleRegister.RefreshEdit();
         }
 
         private void InitDgvMonitoring()
