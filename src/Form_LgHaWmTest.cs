@@ -318,7 +318,7 @@ namespace OBNOREN
                         // Write REG_PER_OUT
                         addr = REG_PER_OUT;
                         // 채널 선택(2 ~ 9)
-                        value = (byte)(((i + 2) << 3) | 0b1000_0000);
+                        value = (byte)((i << 4) | 0b1000_0000);
                         WriteSingleReg(addr, value);
 
                         m_chIdx = i + 1;

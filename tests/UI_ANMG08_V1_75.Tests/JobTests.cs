@@ -452,6 +452,9 @@ namespace UI_ANMG08_V1_75.Tests
                     Assert.True(Ui.WaitFor(() => Cell(mon, 1, 1) == "0.600 %"));
                     Assert.Equal("0.000 %", Cell(mon, 1, 0));
                     Assert.Equal(Color.Yellow, mon.Rows[1].Cells[0].Style.BackColor);
+                    // 0x62: [7] PER_OUT, [6:4] 000 (Ch2 = CH1) .. 111 (Ch9 = CH8)
+                    Define.FrmMain.SendData(PacketBase.GetSendPacketString(PacketBase.Kinds.RegSingleRead, "62"));
+                    Assert.True(Ui.WaitFor(() => Define.RegControl.GetRegisterValue("62") == "90"));
                     Assert.True(Ui.WaitFor(() => start.Text == "Start"));
                     d.Close();
                 });
