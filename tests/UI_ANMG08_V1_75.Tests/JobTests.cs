@@ -417,6 +417,17 @@ namespace UI_ANMG08_V1_75.Tests
                 s.Click("tsmiSysLog");
                 Assert.True(SystemLog.SysLogEnabled);
                 Assert.Equal("System log enabled.", s.Status);
+                // a write that fails releases the log's lock for the other threads
+                string path = SystemLog.SPath;
+                foreach (Action log in new Action[] { () => SystemLog.LOGOUT("x"), () => SystemLog.ERROUT("x"), () => SystemLog.DBGOUT("x"), () => SystemLog.ExceptionLog(new Exception("x")) })
+                {
+                    SystemLog.SPath = Path.Combine(typeof(JobTests).Assembly.Location, "system");
+                    Assert.ThrowsAny<IOException>(log);
+                    SystemLog.SPath = path;
+                    System.Threading.Thread other = new System.Threading.Thread(() => log()) { IsBackground = true };
+                    other.Start();
+                    Assert.True(other.Join(5000), "a failed write kept the log's lock");
+                }
                 s.Click("tsmiPerDataFilter");
                 Assert.True(Define.PercentFilter);
                 Define.AvgCnt = 4;

@@ -70,6 +70,9 @@ namespace UI_ANMG08_V1_75.Tests
 
             new Packet("$MW0032#");
             Assert.Equal(50, Define.MonInterval);
+
+            // jig EEPROM read / write, chip EEPROM write / clear answers are packets too
+            Assert.All(new[] { "$RJ00#", "$RK00#", "$RL00#", "$RN00#" }, answer => Assert.True(new Packet(answer).IsPacket));
         }
 
         [Fact]

@@ -305,6 +305,22 @@ namespace PelneMex
                     m_packetKind = Kinds.RegSingleWrite;
                     break;
 
+                case "RJ":
+                    m_packetKind = Kinds.RegReadJigEeprom;
+                    break;
+
+                case "RK":
+                    m_packetKind = Kinds.RegWriteJigEeprom;
+                    break;
+
+                case "RL":
+                    m_packetKind = Kinds.RegWriteIcEeprom;
+                    break;
+
+                case "RN":
+                    m_packetKind = Kinds.RegClearIcEeprom;
+                    break;
+
 
                 default:
                     m_bPKData = false;

@@ -39,22 +39,28 @@ namespace PelneMex
                 Msg = sDateTime + msg;
 
                 mLGGMutex.WaitOne();
-                if (!System.IO.Directory.Exists(m_sPath))
+                try
                 {
-                    System.IO.Directory.CreateDirectory(m_sPath);
-                }
+                    if (!System.IO.Directory.Exists(m_sPath))
+                    {
+                        System.IO.Directory.CreateDirectory(m_sPath);
+                    }
 
-                if (!System.IO.File.Exists(LogFilePath))
-                {
-                    System.IO.FileStream fs = new System.IO.FileStream(LogFilePath, System.IO.FileMode.CreateNew);
-                    fs.Close();
-                }
+                    if (!System.IO.File.Exists(LogFilePath))
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(LogFilePath, System.IO.FileMode.CreateNew);
+                        fs.Close();
+                    }
 
-                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(LogFilePath, true))
-                {
-                    sw.WriteLine(Msg);
+                    using (System.IO.StreamWriter sw = new System.IO.StreamWriter(LogFilePath, true))
+                    {
+                        sw.WriteLine(Msg);
+                    }
                 }
-                mLGGMutex.ReleaseMutex();
+                finally
+                {
+                    mLGGMutex.ReleaseMutex();
+                }
             }
         }
 
@@ -70,22 +76,28 @@ namespace PelneMex
             LogFilePath = string.Format("{0}\\{1}_{2}.err", m_sPath, Application.ProductName, sDate);
             Msg = sDateTime + msg;
             mLGGMutex.WaitOne();
-            if (!System.IO.Directory.Exists(m_sPath))
+            try
             {
-                System.IO.Directory.CreateDirectory(m_sPath);
-            }
+                if (!System.IO.Directory.Exists(m_sPath))
+                {
+                    System.IO.Directory.CreateDirectory(m_sPath);
+                }
 
-            if (!System.IO.File.Exists(LogFilePath))
-            {
-                System.IO.FileStream fs = new System.IO.FileStream(LogFilePath, System.IO.FileMode.CreateNew);
-                fs.Close();
-            }
+                if (!System.IO.File.Exists(LogFilePath))
+                {
+                    System.IO.FileStream fs = new System.IO.FileStream(LogFilePath, System.IO.FileMode.CreateNew);
+                    fs.Close();
+                }
 
-            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(LogFilePath, true))
-            {
-                sw.WriteLine(Msg);
+                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(LogFilePath, true))
+                {
+                    sw.WriteLine(Msg);
+                }
             }
-            mLGGMutex.ReleaseMutex();
+            finally
+            {
+                mLGGMutex.ReleaseMutex();
+            }
         }
 
         static public void DBGOUT(string msg)
@@ -102,6 +114,44 @@ namespace PelneMex
                 LogFilePath = string.Format("{0}\\{1}_{2}.dbg", m_sPath, Application.ProductName, sDate);
                 Msg = sDateTime + msg;
                 mDBGMutex.WaitOne();
+                try
+                {
+                    if (!System.IO.Directory.Exists(m_sPath))
+                    {
+                        System.IO.Directory.CreateDirectory(m_sPath);
+                    }
+
+                    if (!System.IO.File.Exists(LogFilePath))
+                    {
+                        System.IO.FileStream fs = new System.IO.FileStream(LogFilePath, System.IO.FileMode.CreateNew);
+                        fs.Close();
+                    }
+
+                    using (System.IO.StreamWriter sw = new System.IO.StreamWriter(LogFilePath, true))
+                    {
+                        sw.WriteLine(Msg);
+                    }
+                }
+                finally
+                {
+                    mDBGMutex.ReleaseMutex();
+                }
+            }
+        }
+
+        static public void ExceptionLog(Exception ex)
+        {
+            string LogFilePath;
+            string Msg;
+            string sDateTime;
+            DateTime time = DateTime.Now;
+            sDateTime = string.Format("[{0:D2}:{1:D2}:{2:D2}:{3:D3}]", time.Hour, time.Minute, time.Second, time.Millisecond);
+            LogFilePath = string.Format("{0}\\{1}.err", m_sPath, Application.ProductName);
+            Msg = sDateTime + ex.Message + "\n";
+            Msg += sDateTime + ex.StackTrace;
+            mLGGMutex.WaitOne();
+            try
+            {
                 if (!System.IO.Directory.Exists(m_sPath))
                 {
                     System.IO.Directory.CreateDirectory(m_sPath);
@@ -117,37 +167,11 @@ namespace PelneMex
                 {
                     sw.WriteLine(Msg);
                 }
-                mDBGMutex.ReleaseMutex();
             }
-        }
-
-        static public void ExceptionLog(Exception ex)
-        {
-            string LogFilePath;
-            string Msg;
-            string sDateTime;
-            DateTime time = DateTime.Now;
-            sDateTime = string.Format("[{0:D2}:{1:D2}:{2:D2}:{3:D3}]", time.Hour, time.Minute, time.Second, time.Millisecond);
-            LogFilePath = string.Format("{0}\\{1}.err", m_sPath, Application.ProductName);
-            Msg = sDateTime + ex.Message + "\n";
-            Msg += sDateTime + ex.StackTrace;
-            mLGGMutex.WaitOne();
-            if (!System.IO.Directory.Exists(m_sPath))
+            finally
             {
-                System.IO.Directory.CreateDirectory(m_sPath);
+                mLGGMutex.ReleaseMutex();
             }
-
-            if (!System.IO.File.Exists(LogFilePath))
-            {
-                System.IO.FileStream fs = new System.IO.FileStream(LogFilePath, System.IO.FileMode.CreateNew);
-                fs.Close();
-            }
-
-            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(LogFilePath, true))
-            {
-                sw.WriteLine(Msg);
-            }
-            mLGGMutex.ReleaseMutex();
         }
     }
 }
