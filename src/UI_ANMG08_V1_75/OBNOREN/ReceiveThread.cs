@@ -24,7 +24,7 @@ namespace OBNOREN
                 {
                     if (RxQueue.Count == 0) { Thread.Sleep(1); continue; }
 
-                    m_sRData += RxQueue.Dequeue();
+                    lock (RxQueue) m_sRData += RxQueue.Dequeue();
 
                     while (m_sRData.Length > 0)
                     {
@@ -53,7 +53,7 @@ namespace OBNOREN
                                 packet.Kind != PacketBase.Kinds.RegMonPercent &&
                                 packet.Kind != PacketBase.Kinds.RegMonPercentLg)
                             {
-                                Define.RpkQue.Enqueue(packet);
+                                lock (Define.RpkQue) Define.RpkQue.Enqueue(packet);
                             }
 
                         }

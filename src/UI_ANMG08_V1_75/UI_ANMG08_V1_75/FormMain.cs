@@ -1073,7 +1073,7 @@ namespace OBNOREN
                     serialPort.Read(rxData, 0, length);
 
                     string rxStr = Encoding.Default.GetString(rxData);
-                    m_rxThread.RxQueue.Enqueue(rxStr);
+                    lock (m_rxThread.RxQueue) m_rxThread.RxQueue.Enqueue(rxStr);
                 }
             }
         }
@@ -1367,7 +1367,8 @@ namespace OBNOREN
         {
             while (Define.RpkQue.Count > 0)
             {
-                Packet rxPk = Define.RpkQue.Dequeue();
+                Packet rxPk;
+                lock (Define.RpkQue) rxPk = Define.RpkQue.Dequeue();
 
                 //==========================
                 // 응답 패킷 일때의 처리.
