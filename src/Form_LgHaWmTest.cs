@@ -363,6 +363,9 @@ namespace OBNOREN
                 addr = REG_CH_EN;
                 WriteSingleReg(addr, ch_select);
                 Define.MonData.SetChEnable(ch_select.ToString("X2"));
+
+                // 전체 채널 동시 측정 : 채널 Start time = Test Start time
+                m_timeStartedCh = DateTime.Now;
             }
         }
         #endregion TIMER TICK
@@ -401,10 +404,10 @@ namespace OBNOREN
         private void tmrDisplay_Tick(object sender, EventArgs e)
         {
             TimeSpan ts = DateTime.Now - m_timeStartedTotal;
-            lblTimeStampTotal.Text = string.Format("전체 채널 : {0:00}:{1:00}.{2}", ts.Minutes, ts.Seconds, ts.Milliseconds.ToString().Substring(0, 1));
+            lblTimeStampTotal.Text = string.Format("전체 채널 : {0:00}:{1:00}.{2}", (int)ts.TotalMinutes, ts.Seconds, ts.Milliseconds / 100);
 
             TimeSpan ch_ts = DateTime.Now - m_timeStartedCh;
-            lblTimeStampCh.Text = string.Format("현재 채널 : {0:00}:{1:00}.{2}", ch_ts.Minutes, ch_ts.Seconds, ch_ts.Milliseconds.ToString().Substring(0, 1));
+            lblTimeStampCh.Text = string.Format("현재 채널 : {0:00}:{1:00}.{2}", (int)ch_ts.TotalMinutes, ch_ts.Seconds, ch_ts.Milliseconds / 100);
         }
         #endregion TICK-DISPLAY
 

@@ -466,6 +466,17 @@ namespace UI_ANMG08_V1_75.Tests
                     // 0x62: [7] PER_OUT, [6:4] 000 (Ch2 = CH1) .. 111 (Ch9 = CH8)
                     Define.FrmMain.SendData(PacketBase.GetSendPacketString(PacketBase.Kinds.RegSingleRead, "62"));
                     Assert.True(Ui.WaitFor(() => Define.RegControl.GetRegisterValue("62") == "90"));
+                    // the elapsed time shows whole minutes and the tenths of a second: 61 min 3.02 s
+                    typeof(FormLgHaWmTest).GetField("m_timeStartedTotal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .SetValue(d, DateTime.Now.AddMilliseconds(-(61 * 60000 + 3020)));
+                    Ui.Call(d, "tmrDisplay_Tick", null, EventArgs.Empty);
+                    Assert.EndsWith(" 61:03.0", Ui.Get<Label>(d, "lblTimeStampTotal").Text);
+                    Assert.True(Ui.WaitFor(() => start.Text == "Start"));
+                    // all channels at once: the channel's time starts with the test
+                    Ui.Get<RadioButton>(d, "rbtnReadRandomCh").Checked = true;
+                    start.PerformClick();
+                    Ui.Call(d, "tmrDisplay_Tick", null, EventArgs.Empty);
+                    Assert.EndsWith(" 00:00.0", Ui.Get<Label>(d, "lblTimeStampCh").Text);
                     Assert.True(Ui.WaitFor(() => start.Text == "Start"));
                     d.Close();
                 });
