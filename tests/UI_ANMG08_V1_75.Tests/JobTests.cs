@@ -497,7 +497,7 @@ namespace UI_ANMG08_V1_75.Tests
                     Assert.Equal("Version V1.75", Ui.Get<Label>(d, "lblVersion").Text);
                     Ui.Get<Button>(d, "btnOk").PerformClick();
                 });
-                s.Click("tmsiAbout11");
+                s.Click("tsmiAbout");
                 hook.Verify();
             }
         }

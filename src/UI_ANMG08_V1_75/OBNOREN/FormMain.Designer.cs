@@ -88,7 +88,7 @@ namespace OBNOREN
             this.tsmiDividedFiles = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiPerDataFilter = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiHelp = new System.Windows.Forms.ToolStripMenuItem();
-            this.tmsiAbout11 = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip = new System.Windows.Forms.ToolStrip();
             this.tsbtnConnect = new System.Windows.Forms.ToolStripButton();
             this.tsbtnDisconnect = new System.Windows.Forms.ToolStripButton();
@@ -580,17 +580,17 @@ namespace OBNOREN
             // tsmiHelp
             // 
             this.tsmiHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tmsiAbout11});
+            this.tsmiAbout});
             this.tsmiHelp.Name = "tsmiHelp";
             this.tsmiHelp.Size = new System.Drawing.Size(44, 20);
             this.tsmiHelp.Text = "Help";
             // 
-            // tmsiAbout11
+            // tsmiAbout
             // 
-            this.tmsiAbout11.Name = "tmsiAbout11";
-            this.tmsiAbout11.Size = new System.Drawing.Size(116, 22);
-            this.tmsiAbout11.Text = "About...";
-            this.tmsiAbout11.Click += new System.EventHandler(this.tmsiAbout11_Click);
+            this.tsmiAbout.Name = "tsmiAbout";
+            this.tsmiAbout.Size = new System.Drawing.Size(116, 22);
+            this.tsmiAbout.Text = "About...";
+            this.tsmiAbout.Click += new System.EventHandler(this.tsmiAbout_Click);
             // 
             // toolStrip
             // 
@@ -1882,7 +1882,7 @@ namespace OBNOREN
         private System.Windows.Forms.ToolStripMenuItem tsmiSingleFile;
         private System.Windows.Forms.ToolStripMenuItem tsmiDividedFiles;
         private System.Windows.Forms.ToolStripMenuItem tsmiHelp;
-        private System.Windows.Forms.ToolStripMenuItem tmsiAbout11;
+        private System.Windows.Forms.ToolStripMenuItem tsmiAbout;
         private System.Windows.Forms.Timer tmrStatus;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
     }

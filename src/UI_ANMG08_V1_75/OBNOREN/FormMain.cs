@@ -2768,11 +2768,6 @@ namespace OBNOREN
             }
         }
 
-        private void tmsiAbout11_Click(object sender, EventArgs e)
-        {
-            new FormAbout().ShowDialog();
-        }
-
         private void tsmiSingleFile_Click(object sender, EventArgs e)
         {
             if (this.tsmiSingleFile.Checked)
