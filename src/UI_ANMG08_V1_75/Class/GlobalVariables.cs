@@ -13,11 +13,11 @@ namespace OBNOREN.Class
 
         public delegate void DelDisplayChipId(string chipId);
         public delegate void DelDisplaySpeed(UInt16 speed);
-        public delegate void DelDisplayMonInverval(UInt16 speed);
+        public delegate void DelDisplayMonInterval(UInt16 interval);
 
         public DelDisplaySpeed delDisplaySpeed;
         public DelDisplayChipId delDisplayChipId;
-        public DelDisplayMonInverval delDisplayMonInterval;
+        public DelDisplayMonInterval delDisplayMonInterval;
 
         public enum EMonLogType 
         { 

@@ -214,8 +214,8 @@ namespace OBNOREN
         /// <param name="value"> register 값 </param>
         private void WriteSingleReg(byte addr, byte value)
         {
-            string strAddr = string.Format("{0:X2}{1:X2}", addr, value);
-            string packet = PacketBase.GetSendPacketString(PacketBase.Kinds.RegSingleWrite, strAddr);
+            string data = string.Format("{0:X2}{1:X2}", addr, value);
+            string packet = PacketBase.GetSendPacketString(PacketBase.Kinds.RegSingleWrite, data);
 
             if (!Define.FrmMain.SendData(packet))
                 SystemLog.ERROUT("[Register write one byte send failed !!][" + packet + "]");

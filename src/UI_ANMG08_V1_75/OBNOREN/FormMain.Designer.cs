@@ -1670,7 +1670,7 @@ namespace OBNOREN
             this.cbbThreshold.Name = "cbbThreshold";
             this.cbbThreshold.Size = new System.Drawing.Size(63, 23);
             this.cbbThreshold.TabIndex = 83;
-            this.cbbThreshold.SelectedIndexChanged += new System.EventHandler(this.cbbSensitivity_SelectedIndexChanged);
+            this.cbbThreshold.SelectedIndexChanged += new System.EventHandler(this.cbbThreshold_SelectedIndexChanged);
             // 
             // nudSensitivity
             // 

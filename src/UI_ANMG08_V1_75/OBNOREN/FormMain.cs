@@ -39,7 +39,7 @@ namespace OBNOREN
         #endregion
 
         #region Variable...................................................................................
-        private int m_iProgessCnt;
+        private int m_iProgressCnt;
 
         private ReceiveThread m_rxThread;
         private FormProgress m_frmProgress;
@@ -1347,7 +1347,7 @@ namespace OBNOREN
             //========================
             if (m_progressMode != ProgressMode.None)
             {
-                if (++m_iProgessCnt > PROGRESS_DLY_CNT)
+                if (++m_iProgressCnt > PROGRESS_DLY_CNT)
                 {
                     this.EndProgress(Result.FAIL);
                 }
@@ -1356,7 +1356,7 @@ namespace OBNOREN
             tmrPacketProc.Enabled = true;
         }
 
-        private void DiplayJigI2CAddr()
+        private void DisplayJigI2cAddr()
         {
             this.dgvJigI2cAddr[0, 0].Value = Define.I2cAddr.ToString("X2");
             // Mono keeps an EditOnEnter grid in edit mode, where a value set in code is not shown
@@ -1378,7 +1378,7 @@ namespace OBNOREN
 
                     case PacketBase.Kinds.HwReadJigI2cAddr:
                     case PacketBase.Kinds.HwSetJigI2cAddr:
-                        this.DiplayJigI2CAddr();
+                        this.DisplayJigI2cAddr();
                         break;
 
                     case PacketBase.Kinds.RegRead:
@@ -1810,7 +1810,7 @@ namespace OBNOREN
             m_progressMode = pm;
             m_frmProgress = new FormProgress(this.Location.X + (this.Width / 2), this.Location.Y + (this.Height / 2), PM_NAME[(int)m_progressMode]);
             m_frmProgress.Show();
-            m_iProgessCnt = 0;
+            m_iProgressCnt = 0;
         }
 
         private void EndProgress(Result rs)
@@ -1835,7 +1835,7 @@ namespace OBNOREN
             }
 
             m_progressMode = ProgressMode.None;
-            m_iProgessCnt = 0;
+            m_iProgressCnt = 0;
             tmrHwStat.Enabled = true;
             SetControlEnabled();
         }
@@ -1866,7 +1866,7 @@ namespace OBNOREN
             }
 
             m_progressMode = ProgressMode.None;
-            m_iProgessCnt = 0;
+            m_iProgressCnt = 0;
             tmrHwStat.Enabled = true;
             SetControlEnabled();
         }
@@ -2251,7 +2251,7 @@ namespace OBNOREN
             }
         }
 
-        private void cbbSensitivity_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbbThreshold_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!m_formShown)
             {
@@ -2318,8 +2318,8 @@ namespace OBNOREN
 
             if (nud != null)
             {
-                SetNudValAsSensitivityUint(nud);
-                this.SetSensitivties();
+                SetNudValAsSensitivityUnit(nud);
+                this.SetSensitivities();
             }
         }
 
@@ -2333,7 +2333,7 @@ namespace OBNOREN
             Function.NudSelectAll(sender);
         }
 
-        private void SetNudValAsSensitivityUint(NumericUpDown nud)
+        private void SetNudValAsSensitivityUnit(NumericUpDown nud)
         {
             try
             {
@@ -2346,7 +2346,7 @@ namespace OBNOREN
             }
         }
 
-        private void SetSensitivties()
+        private void SetSensitivities()
         {
             if (this.cbbThreshold.SelectedIndex == 0)
             {

@@ -50,12 +50,12 @@ namespace OBNOREN
 
         public void Set(string data)
         {
-            int[] his = new int[4];
+            int[] bytes = new int[4];
 
             try
             {
                 for (int i = 0; i < 4; i++)
-                    his[i] = Convert.ToInt16(data.Substring(i * 2, 2), 16);
+                    bytes[i] = Convert.ToInt16(data.Substring(i * 2, 2), 16);
             }
             catch (Exception err)
             {
@@ -63,8 +63,8 @@ namespace OBNOREN
                 SystemLog.ERROUT(err.StackTrace);
             }
 
-            m_iSense = ((his[1] & 0x3F) << 8) + his[2];
-            m_iReference = (his[3]<<10) + (his[0]<<2) + ((his[1] & 0xC0)>>6);
+            m_iSense = ((bytes[1] & 0x3F) << 8) + bytes[2];
+            m_iReference = (bytes[3]<<10) + (bytes[0]<<2) + ((bytes[1] & 0xC0)>>6);
 
             if (m_iReference >= 0x8000) m_iReference -= 0x10000;  // signed 16bit
 
