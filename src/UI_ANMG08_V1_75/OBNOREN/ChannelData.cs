@@ -32,7 +32,7 @@ namespace OBNOREN
             for (int i = 0; i < Define.MAX_MFM_CNT; i++)
             {
                 m_MfmData.Add(new MfmData());
-                if (m_iChannel == 8) m_MfmData[i].DMFlag = true;
+                if (m_iChannel == Define.DM_CH_IDX) m_MfmData[i].DMFlag = true;
             }
         }//end of ChannelData
 
@@ -64,7 +64,7 @@ namespace OBNOREN
             for (int i = 0; i < Define.MAX_MFM_CNT; i++)
             {
                 m_MfmData[i].Clear();
-                if (m_iChannel == 8) m_MfmData[i].DMFlag = true;
+                if (m_iChannel == Define.DM_CH_IDX) m_MfmData[i].DMFlag = true;
             }
         }//end of ClearMfm
 
@@ -203,7 +203,7 @@ namespace OBNOREN
 
             for (int i = 0; i <= displayCount; i++)
             {
-                if(m_iChannel == 8)
+                if(m_iChannel == Define.DM_CH_IDX)
                     str += string.Format(" {0}", m_MfmData[i].Reference);
                 else
                     str += string.Format(" {0:F3}", m_MfmData[i].fReference);

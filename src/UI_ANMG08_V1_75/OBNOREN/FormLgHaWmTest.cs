@@ -301,7 +301,7 @@ namespace OBNOREN
             {
                 for (int i = m_chIdx; i < clstChSel.Items.Count; i++)
                 {
-                    for (int k = 0; k < 9; k++)
+                    for (int k = 0; k < Define.MAX_CH_CNT; k++)
                         Define.MonData.ChEn[k] = false;
 
                     if (clstChSel.GetItemChecked(i))

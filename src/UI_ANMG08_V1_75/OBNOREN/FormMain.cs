@@ -732,9 +732,9 @@ namespace OBNOREN
         {
             if (m_frmGraph == null)
             {
-                this.m_frmGraph = new FormGraphEx(9, "PERCENT", 8, false, true, 2, "percent_graph.dat", false, 3);
+                this.m_frmGraph = new FormGraphEx(Define.MAX_CH_CNT, "PERCENT", 8, false, true, 2, "percent_graph.dat", false, 3);
 
-                for (int i = 0; i < 9; i++)
+                for (int i = 0; i < Define.MAX_CH_CNT; i++)
                 {
                     this.m_frmGraph.SetSeriesNames(i, "PER", "THRES", "");
                     this.m_frmGraph.SetViewOptionY1(i, -2.0, 8.0, 2);
@@ -1636,11 +1636,11 @@ namespace OBNOREN
 
         private void InitDgvMonitoring()
         {
-            this.dgvMonitoring.RowCount = 9;
+            this.dgvMonitoring.RowCount = Define.MAX_CH_CNT;
 
             for (int row = 0; row < this.dgvMonitoring.Rows.Count; row++)
             {
-                if (row == 8)
+                if (row == Define.DM_CH_IDX)
                 {
                     dgvMonitoring[0, row].Value = "D M";
                 }
@@ -1875,7 +1875,7 @@ namespace OBNOREN
         {
             bool[] chEn = Define.MonData.ChEn;
 
-            for (int ch = 0; ch < 9; ch++)
+            for (int ch = 0; ch < Define.MAX_CH_CNT; ch++)
             {
                 if (!chEn[ch])
                 {
@@ -1927,7 +1927,7 @@ namespace OBNOREN
                 {
                     m_TDMutex.WaitOne();
 
-                    if (ch == 8)
+                    if (ch == Define.DM_CH_IDX)
                     {
                         m_frmGraph.UpdateGraph(ch, ch_data.Touch, ch_data.DAvgPercent, 0);
                     }

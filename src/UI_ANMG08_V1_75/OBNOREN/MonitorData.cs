@@ -11,7 +11,7 @@ namespace OBNOREN
         private static Dictionary<string, int> DIC_CH_IDX = new Dictionary<string, int>
         {
             { "0100", 7 },
-            { "0200", 8 },
+            { "0200", Define.DM_CH_IDX },
             { "0400", 0 },
             { "0800", 1 },
             { "1000", 2 },
@@ -21,13 +21,13 @@ namespace OBNOREN
             { "0001", 6 },
         };
 
-        private bool[] m_chEnabled = new bool[9];
+        private bool[] m_chEnabled = new bool[Define.MAX_CH_CNT];
         public bool[] ChEn { get => m_chEnabled; }
         
         private List<ChannelData> m_listChData = new List<ChannelData>();
 
 
-        private MonitoringLog[] m_mfmLog = new MonitoringLog[9];
+        private MonitoringLog[] m_mfmLog = new MonitoringLog[Define.MAX_CH_CNT];
 
         public MonitorData()
         {
@@ -40,7 +40,7 @@ namespace OBNOREN
             Define.TotalPercentLog.PrefixFileName = "total_percent";
             Define.TotalPercentLog.HeaderText = "";
 
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 // percent log
                 Define.SingleChPerLog[i] = new MonitoringLog();
@@ -52,7 +52,7 @@ namespace OBNOREN
                 m_mfmLog[i] = new MonitoringLog();
                 m_mfmLog[i].Path = Application.StartupPath + "\\monitoring\\mfm\\";
 
-                if (i == 8)
+                if (i == Define.DM_CH_IDX)
                 {
                     Define.TouchLog.HeaderText += " CH_DM(%)";
                     Define.TotalPercentLog.HeaderText += " CH_DM(%)";
@@ -89,17 +89,17 @@ namespace OBNOREN
 
         public void Clear()
         {
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_listChData[i].Clear();
             }
-            m_chEnabled[8] = true;
+            m_chEnabled[Define.DM_CH_IDX] = true;
         }
 
 
         public void ClearTouch()
         {
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_listChData[i].ClearTouch();
             }
@@ -107,7 +107,7 @@ namespace OBNOREN
 
         public void ClearPercent()
         {
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_listChData[i].ClearPercent();
             }
@@ -160,7 +160,7 @@ namespace OBNOREN
             try
             {
                 Function.IntToBinArr(Convert.ToInt16(Val, 16), m_chEnabled);
-                m_chEnabled[8] = true;
+                m_chEnabled[Define.DM_CH_IDX] = true;
             }
             catch (Exception err)
             {

@@ -5,7 +5,7 @@ namespace OBNOREN
 {
     class Packet : PacketBase
     {
-        private string[] m_asMfmData = new string[9];
+        private string[] m_asMfmData = new string[Define.MAX_CH_CNT];
 
         public Packet(string recvdata) : base()
         {
@@ -42,7 +42,7 @@ namespace OBNOREN
 
                     case Kinds.RegMonMfm:
                         m_iMfmNo = Convert.ToInt16(m_sData.Substring(0, 2), 16) - 1;
-                        for(int i = 0; i < 9; i++)
+                        for(int i = 0; i < Define.MAX_CH_CNT; i++)
                         {
                             m_asMfmData[i] = m_sData.Substring(2 + i * 8, 8);
                             Define.MonData.SetMfmData(i, m_iMfmNo, m_asMfmData[i]);
@@ -160,8 +160,8 @@ namespace OBNOREN
         {
             string strTouch = "";
             string strTotalPercent = "";
-            string[] strPercent = new string[9];
-            for(int ch = 0; ch < 9; ch++)
+            string[] strPercent = new string[Define.MAX_CH_CNT];
+            for(int ch = 0; ch < Define.MAX_CH_CNT; ch++)
             {
                 ChannelData cd = Define.MonData.GetData(ch);
                 if(Define.MonDataDisplay == Define.EMonDataDisplay.ALL)
@@ -204,7 +204,7 @@ namespace OBNOREN
                 }
                 else if(Define.GV.gMonLogType == Class.GlobalVariables.EMonLogType.DividedFiles)
                 {
-                    for(int ch = 0; ch < 9; ch++)
+                    for(int ch = 0; ch < Define.MAX_CH_CNT; ch++)
                     {
                         if(Define.MonData.ChEn[ch])
                             Define.SingleChPerLog[ch].Print(strPercent[ch]);
@@ -223,7 +223,7 @@ namespace OBNOREN
                 }
                 else if(Define.GV.gMonLogType == Class.GlobalVariables.EMonLogType.DividedFiles)
                 {
-                    for(int ch = 0; ch < 9; ch++)
+                    for(int ch = 0; ch < Define.MAX_CH_CNT; ch++)
                     {
                         if (!Define.MonData.ChEn[ch] || ch == Define.DM_CH_IDX) continue;
 
