@@ -92,8 +92,7 @@ namespace OBNOREN
 
             if (val > Math.Pow(2, 23)) val -= Math.Pow(2, 24);
 
-            double data = 0f;
-            data = chg_percent(val);
+            double data = chg_percent(val);
 
             if (data >= 1)
             {
@@ -146,9 +145,7 @@ namespace OBNOREN
 
         private void Average()
         {
-            double val = (double)m_dSumPercent;
-            val /= Define.AvgCnt;
-            m_dAvgPercent = val;
+            m_dAvgPercent = m_dSumPercent / Define.AvgCnt;
 
             m_iDCnt = 0;
             m_dSumPercent = 0;
@@ -156,9 +153,7 @@ namespace OBNOREN
 
         private void AverageOver()
         {
-            double val = (double)m_dSumPercent;
-            val /= m_iDCnt;
-            m_dAvgPercent = val;
+            m_dAvgPercent = m_dSumPercent / m_iDCnt;
 
             m_iDCnt = 0;
             m_dSumPercent = 0;

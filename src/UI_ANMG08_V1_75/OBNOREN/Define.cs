@@ -42,7 +42,7 @@ namespace OBNOREN
         /// <summary>
         /// UI에서 Packet을 받으면 넣어 놓고 사용한다
         /// </summary>
-        public static Queue<OBNOREN.Packet> RpkQue { get; set; } = new Queue<OBNOREN.Packet>();
+        public static Queue<Packet> RpkQue { get; set; } = new Queue<Packet>();
 
         #region FORMS
         public static FormLogin FrmLogin { get; set; }
@@ -52,9 +52,9 @@ namespace OBNOREN
         public static FormSetI2cSpeed FrmSetI2cSpeed { get; set; }
         #endregion FORMS
 
-        public static MonitoringLog TouchLog { get; set; } = new PelneMex.MonitoringLog();
-        public static MonitoringLog TotalPercentLog { get; set; } = new PelneMex.MonitoringLog();
-        public static MonitoringLog[] SingleChPerLog { get; set; } = new PelneMex.MonitoringLog[MAX_CH_CNT];
+        public static MonitoringLog TouchLog { get; set; } = new MonitoringLog();
+        public static MonitoringLog TotalPercentLog { get; set; } = new MonitoringLog();
+        public static MonitoringLog[] SingleChPerLog { get; set; } = new MonitoringLog[MAX_CH_CNT];
         /// <summary>
         /// Monitoring Data
         /// </summary>

@@ -244,7 +244,7 @@ namespace OBNOREN
 			string packet = PacketBase.GetSendPacketString(PacketBase.Kinds.RegMonPercentLg, flag, chSelect);
 
 			if (!Define.FrmMain.SendData(packet))
-				SystemLog.ERROUT("[Sending packet failed] [SELSALIO Percent packet" + ((flag == true) ? "START" : "END") + "]");
+				SystemLog.ERROUT("[Sending packet failed] [SELSALIO Percent packet" + (flag ? "START" : "END") + "]");
 		}
 		#endregion REG_READ_WRITE
 

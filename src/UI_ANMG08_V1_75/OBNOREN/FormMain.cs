@@ -1120,9 +1120,7 @@ namespace OBNOREN
 
         private void GetRelayStatus()
         {
-            string packetStr = "";
-
-            packetStr = PacketBase.GetSendPacketString(PacketBase.Kinds.HwReadRelayStatus);
+            string packetStr = PacketBase.GetSendPacketString(PacketBase.Kinds.HwReadRelayStatus);
 
             if (!this.SendData(packetStr))
             {
@@ -1501,14 +1499,14 @@ namespace OBNOREN
                     {
                         case "01": Define.MonData.SetChEnable(value); break;
                         case "47": Define.SenseLoop = Convert.ToInt16(value, 16); break;
-                        case "39": Define.Threshold[0] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3A": Define.Threshold[1] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3B": Define.Threshold[2] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3C": Define.Threshold[3] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3D": Define.Threshold[4] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3E": Define.Threshold[5] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3F": Define.Threshold[6] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "40": Define.Threshold[7] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
+                        case "39": Define.Threshold[0] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3A": Define.Threshold[1] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3B": Define.Threshold[2] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3C": Define.Threshold[3] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3D": Define.Threshold[4] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3E": Define.Threshold[5] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3F": Define.Threshold[6] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "40": Define.Threshold[7] = Convert.ToByte(value, 16) * 0.025; break;
                         default: break;
                     }
                 }
@@ -1537,14 +1535,14 @@ namespace OBNOREN
                     {
                         case "01": Define.MonData.SetChEnable(value); break;
                         case "47": Define.SenseLoop = Convert.ToInt16(value, 16); break;
-                        case "39": Define.Threshold[0] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3A": Define.Threshold[1] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3B": Define.Threshold[2] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3C": Define.Threshold[3] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3D": Define.Threshold[4] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3E": Define.Threshold[5] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "3F": Define.Threshold[6] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
-                        case "40": Define.Threshold[7] = (Convert.ToDouble(Convert.ToByte(value, 16)) * 0.025); break;
+                        case "39": Define.Threshold[0] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3A": Define.Threshold[1] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3B": Define.Threshold[2] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3C": Define.Threshold[3] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3D": Define.Threshold[4] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3E": Define.Threshold[5] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "3F": Define.Threshold[6] = Convert.ToByte(value, 16) * 0.025; break;
+                        case "40": Define.Threshold[7] = Convert.ToByte(value, 16) * 0.025; break;
                         default: break;
                     }
                 }
@@ -2026,8 +2024,7 @@ namespace OBNOREN
                 bits[i] = m_lsBitVal[i].Checked;
             }
 
-            int va = Function.BinArrToInt(bits);
-            string val = String.Format("{0:X2}", va);
+            string val = String.Format("{0:X2}", Function.BinArrToInt(bits));
             dgv[col, row].Value = val;
             string key = dgv[col - 1, row].Value.ToString();
 
@@ -2300,7 +2297,7 @@ namespace OBNOREN
                     {
                         //Percent Filter Monitor On/Off
                         string[] options = settings[0].Split(':');
-                        Define.PercentFilter = (options[1] == "1" ? true : false);
+                        Define.PercentFilter = options[1] == "1";
 
                         //Percent Avg Cnt
                         string[] options2 = settings[1].Split(':');
@@ -2562,7 +2559,7 @@ namespace OBNOREN
             }
             finally
             {
-                this.dgvSingleRegister[selCol, 0].Value = hex.ToString();
+                this.dgvSingleRegister[selCol, 0].Value = hex;
 
                 if (selCol == 1)
                 {
@@ -2677,9 +2674,7 @@ namespace OBNOREN
 
         private void LgHaWmTest()
         {
-            byte hwStat = 6;
-
-            SetRelayStat(hwStat);
+            SetRelayStat(Class.Data.JigRelay.RELAY_VDD | Class.Data.JigRelay.RELAY_I2C);
 
             this.tsbtnTouch.Checked = false;
             this.tsbtnPercent.Checked = false;
@@ -2715,7 +2710,7 @@ namespace OBNOREN
 
             SetMonInterval(interval);
 
-            byte regVal = Define.RegControl.GetRegisterValue((byte)0x01);
+            byte regVal = Define.RegControl.GetRegisterValue(0x01);
             WriteSingleReg(0x01, regVal);
             Define.MonData.SetChEnable(regVal.ToString("X2"));
         }

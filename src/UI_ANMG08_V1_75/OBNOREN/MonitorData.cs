@@ -57,7 +57,7 @@ namespace OBNOREN
                     Define.TouchLog.HeaderText += " CH_DM(%)";
                     Define.TotalPercentLog.HeaderText += " CH_DM(%)";
 
-                    m_mfmLog[i].PrefixFileName = string.Format("MFM_DATA_CH_DM", (i + 1).ToString());
+                    m_mfmLog[i].PrefixFileName = "MFM_DATA_CH_DM";
                     Define.SingleChPerLog[i].PrefixFileName = "percent_ch_dm";
                     
                 }
@@ -66,7 +66,7 @@ namespace OBNOREN
                     Define.TouchLog.HeaderText += string.Format(" CH_{0}", i + 1);
                     Define.TotalPercentLog.HeaderText += string.Format(" CH_{0}", i + 1);
 
-                    m_mfmLog[i].PrefixFileName = string.Format("MFM_DATA_CH_{0}", (i + 1).ToString());
+                    m_mfmLog[i].PrefixFileName = string.Format("MFM_DATA_CH_{0}", i + 1);
                     Define.SingleChPerLog[i].PrefixFileName = string.Format("percent_ch_{0}", i + 1);
                 }
 

@@ -45,7 +45,7 @@ namespace OBNOREN
                         //#C01 00BF 0A24A6 0A24B1 0A24AD 0A24AE 0A24BE 0A24B9 0A24B0 0A24B9 0A2633 0#
                         Packet packet = new Packet(rec);
 
-                        if(packet.Kind != PelneMex.PacketBase.Kinds.HwReadRelayStatus) SystemLog.DBGOUT("[RECV][" + rec + "]");
+                        if(packet.Kind != PacketBase.Kinds.HwReadRelayStatus) SystemLog.DBGOUT("[RECV][" + rec + "]");
 
                         if (packet.IsPacket)
                         {
